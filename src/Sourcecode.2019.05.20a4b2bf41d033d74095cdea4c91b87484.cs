@@ -146,7 +146,7 @@ namespace FileReplacer
                     if (bw.CancellationPending)
                     { continue; }
                     //递归其子目录
-                    dir_frist(dir + Dir.ToString() + StringDecoder.Decode("]"), ext, Word, ref Count, bw);
+                    dir_frist(dir + Dir.Name + StringDecoder.Decode("]"), ext, Word, ref Count, bw);
                 }
 
                 //查找后缀
@@ -165,8 +165,8 @@ namespace FileReplacer
                         //大于5MB的文件跳过处理
                         if (file.Length < 5242880)
                         {
-                            Encoding encod = EncodingDetector.DetectEncoding(dir + file.ToString());
-                            StreamReader sr = new StreamReader(dir + file.ToString(), encod);
+                            Encoding encod = EncodingDetector.DetectEncoding(dir + file.Name);
+                            StreamReader sr = new StreamReader(dir + file.Name, encod);
                             string Str = sr.ReadToEnd();
                             sr.Close();
                             sr.Dispose();
@@ -178,7 +178,7 @@ namespace FileReplacer
                                 {
                                     Count = Count + 1;
                                     Str = Str.Replace(match, "");
-                                    using (StreamWriter sw = new StreamWriter(dir + file.ToString(), false, encod))
+                                    using (StreamWriter sw = new StreamWriter(dir + file.Name, false, encod))
                                     { sw.Write(Str); }
                                 }
                             }
@@ -188,15 +188,15 @@ namespace FileReplacer
                                 {
                                     Count = Count + 1;
                                     Str = Str.Replace(Word, "");
-                                    using (StreamWriter sw = new StreamWriter(dir + file.ToString(), false, encod))
+                                    using (StreamWriter sw = new StreamWriter(dir + file.Name, false, encod))
                                     { sw.Write(Str); }                                    
                                 }
                             }
                         }
                         else
-                        { MessageBox.Show(StringDecoder.Decode("斅俷") + dir + file.ToString() + StringDecoder.Decode("夵侟ȥ͂ﬂ团蛱愤浺橧咛満䋰\uF209菷胄縇蝥")); }
+                        { MessageBox.Show(StringDecoder.Decode("斅俷") + dir + file.Name + StringDecoder.Decode("夵侟ȥ͂ﬂ团蛱愤浺橧咛満䋰\uF209菷胄縇蝥")); }
 
-                        cast.Text = dir + file.ToString();
+                        cast.Text = dir + file.Name;
                         cast.Refresh();
 
                     }

@@ -27,6 +27,40 @@ namespace FileReplacer.Tests
         }
 
         [Fact]
+        public void CleaningFilesRemovesTheTextAndKeepsEachEncoding()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            try
+            {
+                var utf8 = new UTF8Encoding(false);
+                File.WriteAllText(dir + "a.txt", "héllo WORD wörld", utf8);
+                File.WriteAllText(dir + "b.cfg", "x=WORD;y=ü", Encoding.Unicode);
+                File.WriteAllText(dir + "c.txt", "nothing here ü", utf8);
+                File.WriteAllText(dir + "d.log", "WORD", utf8);
+                byte[] c = File.ReadAllBytes(dir + "c.txt"), d = File.ReadAllBytes(dir + "d.log");
+                using (var form = new ReplaceForm())
+                {
+                    Get<Label>(form, "indir").Text = dir;
+                    Get<ComboBox>(form, "chaxuntext").Text = "*.txt,*.cfg";
+                    Get<TextBox>(form, "wordTextBox1").Text = "WORD";
+                    typeof(ReplaceForm).GetMethod("bw_DoWork", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { Get<BackgroundWorker>(form, "bw"), new DoWorkEventArgs(null) });
+
+                    Assert.Equal(utf8.GetBytes("héllo  wörld"), File.ReadAllBytes(dir + "a.txt"));
+                    Assert.Equal(Encoding.Unicode.GetPreamble().Concat(Encoding.Unicode.GetBytes("x=;y=ü")), File.ReadAllBytes(dir + "b.cfg"));
+                    Assert.Equal(c, File.ReadAllBytes(dir + "c.txt"));
+                    Assert.Equal(d, File.ReadAllBytes(dir + "d.log"));
+                    Assert.Equal(StringDecoder.Decode("渍靣妊愕Ш呲嗓璱") + 2 + StringDecoder.Decode("丩撅䳷"), Get<Label>(form, "cast").Text);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void DetectEncodingKeepsByteOrderMarks()
         {
             string path = Path.GetTempFileName();
