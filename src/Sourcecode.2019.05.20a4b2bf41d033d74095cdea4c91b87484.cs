@@ -196,8 +196,11 @@ namespace FileReplacer
                         else
                         { MessageBox.Show(StringDecoder.Decode("斅俷") + dir + file.Name + StringDecoder.Decode("夵侟ȥ͂ﬂ团蛱愤浺橧咛満䋰\uF209菷胄縇蝥")); }
 
-                        cast.Text = dir + file.Name;
-                        cast.Refresh();
+                        Invoke((MethodInvoker)delegate
+                        {
+                            cast.Text = dir + file.Name;
+                            cast.Refresh();
+                        });
 
                     }
                 }

@@ -26,8 +26,11 @@ namespace FileReplacer
 
             //文件路径，查搜字符，       
             dir_frist(indir.Text, chaxuntext.Text.Trim(), wordTextBox1.Text, ref Count, b_worker);
-            cast.Text = StringDecoder.Decode("渍靣妊愕Ш呲嗓璱") + Count + StringDecoder.Decode("丩撅䳷");
-            start.Text = StringDecoder.Decode("竏剰氇镥");
+            Invoke((MethodInvoker)delegate
+            {
+                cast.Text = StringDecoder.Decode("渍靣妊愕Ш呲嗓璱") + Count + StringDecoder.Decode("丩撅䳷");
+                start.Text = StringDecoder.Decode("竏剰氇镥");
+            });
         }
 
         private void bw1_DoWork(object sender, DoWorkEventArgs e)
@@ -42,7 +45,7 @@ namespace FileReplacer
 
             ExecuteSQL(sqlConectString1, fansi);
 
-            allupdate.Enabled = true;
+            Invoke((MethodInvoker)delegate { allupdate.Enabled = true; });
         }
 
         #region 替换只限：SQL替换。

@@ -39,14 +39,21 @@ namespace FileReplacer.Tests
                 File.WriteAllText(dir + "c.txt", "nothing here ü", utf8);
                 File.WriteAllText(dir + "d.log", "WORD", utf8);
                 byte[] c = File.ReadAllBytes(dir + "c.txt"), d = File.ReadAllBytes(dir + "d.log");
+                Control.CheckForIllegalCrossThreadCalls = true;
                 using (var form = new ReplaceForm())
                 {
+                    form.Show();
                     Get<Label>(form, "indir").Text = dir;
                     Get<ComboBox>(form, "chaxuntext").Text = "*.txt,*.cfg";
                     Get<TextBox>(form, "wordTextBox1").Text = "WORD";
-                    typeof(ReplaceForm).GetMethod("bw_DoWork", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(form, new object[] { Get<BackgroundWorker>(form, "bw"), new DoWorkEventArgs(null) });
+                    var bw = Get<BackgroundWorker>(form, "bw");
+                    System.Exception error = null;
+                    bw.RunWorkerCompleted += (sender, e) => error = e.Error;
+                    bw.RunWorkerAsync();
+                    while (bw.IsBusy)
+                        Application.DoEvents();
 
+                    Assert.Null(error);
                     Assert.Equal(utf8.GetBytes("héllo  wörld"), File.ReadAllBytes(dir + "a.txt"));
                     Assert.Equal(Encoding.Unicode.GetPreamble().Concat(Encoding.Unicode.GetBytes("x=;y=ü")), File.ReadAllBytes(dir + "b.cfg"));
                     Assert.Equal(c, File.ReadAllBytes(dir + "c.txt"));
