@@ -32,7 +32,7 @@ namespace FileReplacer
             dialog.ShowNewFolderButton = false;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                paths = dialog.SelectedPath.ToString();
+                paths = dialog.SelectedPath;
                 if (!paths.EndsWith(StringDecoder.Decode("]")))
                 {
                     paths = paths + StringDecoder.Decode("]");
@@ -47,10 +47,8 @@ namespace FileReplacer
 
         private void ExecuteSQL(string sqlConectString, string sqlCode)
         {
-            SqlConnection sqlConect = null;
-
             //创建一个新的连接对象
-            sqlConect = new SqlConnection(sqlConectString);
+            SqlConnection sqlConect = new SqlConnection(sqlConectString);
             try
             {
                 //开启sql连接
@@ -66,7 +64,7 @@ namespace FileReplacer
             finally
             {
                 //最终要关闭连接对象
-                if (sqlConect.State != System.Data.ConnectionState.Closed)
+                if (sqlConect.State != ConnectionState.Closed)
                 {
                     sqlConect.Close();
                 }
@@ -84,7 +82,7 @@ namespace FileReplacer
             { MessageBox.Show(StringDecoder.Decode("诲戃妙軭宅"));}
             else if(wordTextBox1.Text.Trim() == string.Empty)
             { //判断指定的 字符串 是否为 Empty 字符串。
-                DialogResult dir = MessageBox.Show(StringDecoder.Decode("诰奭厜怆鹯䯡縀"));
+                MessageBox.Show(StringDecoder.Decode("诰奭厜怆鹯䯡縀"));
             }
             else if(start.Text == StringDecoder.Decode("偘橡氇镥"))
             {
