@@ -92,8 +92,8 @@ namespace FileReplacer
             }
             else
             {
-                DialogResult dir = MessageBox.Show(StringDecoder.Decode("渉甍假暎䫾挨删嫷盋倄䓿\uF41E"), StringDecoder.Decode("揔砹澊据"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-                if (dir == DialogResult.Yes)
+                DialogResult dr = MessageBox.Show(StringDecoder.Decode("渉甍假暎䫾挨删嫷盋倄䓿\uF41E"), StringDecoder.Decode("揔砹澊据"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                if (dr == DialogResult.Yes)
                 {
                     start.Text = StringDecoder.Decode("偘橡氇镥");
                     bw.RunWorkerAsync();
@@ -151,10 +151,10 @@ namespace FileReplacer
                 for (int i = 0; i < exts.Length; i++)
                 {
                     //获得其子目录下的文件信息组
-                    FileInfo[] dirs = root.GetFiles(exts[i]);
+                    FileInfo[] files = root.GetFiles(exts[i]);
 
-                    //foreach循环：是将 找到的文件 赋给dirs中的fileinfo文件
-                    foreach (FileInfo file in dirs)
+                    //foreach循环：是将 找到的文件 赋给files中的fileinfo文件
+                    foreach (FileInfo file in files)
                     {
                         if (bw.CancellationPending)
                         { continue; }

@@ -36,14 +36,14 @@ namespace FileReplacer
         private void bw1_DoWork(object sender, DoWorkEventArgs e)
         {
             //更换 &符号
-            string chaxuntext = wordTextBox2.Text.Trim().Replace(StringDecoder.Decode("&"), StringDecoder.Decode("#Ĥȥ̦"));
+            string word = wordTextBox2.Text.Trim().Replace(StringDecoder.Decode("&"), StringDecoder.Decode("#Ĥȥ̦"));
 
-            string sqlConectString1 = @"Data Source=" + dateservename.Text + StringDecoder.Decode("-") + portText.Text + @";Network Library=DBMSSOCN;Initial Catalog=" + databasename.Text + @";User ID=" + usernametext.Text + @";Password=" + mimatext.Text + StringDecoder.Decode(":");
+            string sqlConectString = @"Data Source=" + dateservename.Text + StringDecoder.Decode("-") + portText.Text + @";Network Library=DBMSSOCN;Initial Catalog=" + databasename.Text + @";User ID=" + usernametext.Text + @";Password=" + mimatext.Text + StringDecoder.Decode(":");
 
-            string sqlWord = chaxuntext.Replace("'", "''");
-            string fansi = StringDecoder.Decode("") + sqlWord + StringDecoder.Decode("") + sqlWord + StringDecoder.Decode("");
+            string sqlWord = word.Replace("'", "''");
+            string sqlCode = StringDecoder.Decode("") + sqlWord + StringDecoder.Decode("") + sqlWord + StringDecoder.Decode("");
 
-            ExecuteSQL(sqlConectString1, fansi);
+            ExecuteSQL(sqlConectString, sqlCode);
 
             Invoke((MethodInvoker)delegate { allupdate.Enabled = true; });
         }
